@@ -1,0 +1,13 @@
+using FluentNHibernate.Mapping;
+
+
+namespace Torritix.SupportAssist.Client.DatabaseUpgrade.Entities
+{
+    /// <summary>
+    /// Inherits the central data store mapping as is.
+    /// </summary>
+    public class AVDetailsMap : Torritix.SupportAssist.Client.Plugin.CentralDataStore.Entities.AVDetailsMap
+    {
+
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace Torritix.SupportAssist.Client.DatabaseUpgrade.Entities
+{
+    /// <summary>
+    /// Reuses the central data store entity unchanged.
+    /// </summary>
+    [Serializable]
+    public class AppCrashTroubleshootingSteps : Torritix.SupportAssist.Client.Plugin.CentralDataStore.Entities.AppCrashTroubleshootingSteps
+    {
+    }
+}

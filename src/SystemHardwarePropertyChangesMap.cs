@@ -1,0 +1,18 @@
+namespace Torritix.SupportAssist.Client.DatabaseUpgrade.Entities
+{
+    using Torritix.SupportAssist.Client.Plugin.CentralDataStore.Entities;
+
+    /// <summary>
+    /// Defines the class map for <see cref="SystemHardwarePropertyChanges"/>.
+    /// </summary>
+    public class SystemHardwarePropertyChangesMap : Plugin.CentralDataStore.Entities.SystemHardwarePropertyChangesMap
+    {
+        /// <summary>
+        /// Calls the base constructor only, so the table layout is exactly the base map's layout.
+        /// </summary>
+        public SystemHardwarePropertyChangesMap()
+            : base()
+        {
+        }
+    }
+}
