@@ -1,0 +1,26 @@
+using System;
+
+namespace Torritix.SupportAssist.Client.DomainModel
+{
+    /// <summary>
+    /// One finding of a OptimizeNetwork scan.
+    /// </summary>
+    [Serializable]
+    public class OptimizeNetworkDetails
+    {
+        /// <summary>
+        /// Id of the finding; several records may share it.
+        /// </summary>
+        public virtual string ID { get; set; }
+
+        /// <summary>
+        /// Description of the finding.
+        /// </summary>
+        public virtual string Description { get; set; }
+
+        /// <summary>
+        /// How many items the finding covers.
+        /// </summary>
+        public virtual int Count { get; set; }
+    }
+}
