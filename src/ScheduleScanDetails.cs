@@ -114,6 +114,7 @@ namespace Torritix.SupportAssist.Client.DatabaseUpgrade.Entities
             Map(x => x.FrequencyType);
             Map(x => x.FrequencyPeriod);
             Map(x => x.FrequencyTime);
+            Map(x => x.ModifiedTime);
             Map(x => x.ModifiedTimeUnixFormat);
             Map(x => x.ScanName);
             Map(x => x.LastScanRunTimeUnixFormat);

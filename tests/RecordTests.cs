@@ -129,7 +129,7 @@ namespace Torritix.SupportAssist.Client.DatabaseUpgrade.Tests
             var warranties = Filled(new WarrantyList());
             var openCase = Filled(new CaseDetails(), nameof(CaseDetails.CaseClosedDate), nameof(CaseDetails.CaseStatus),
                 nameof(CaseDetails.WarrantyStatus), nameof(CaseDetails.TrapId), nameof(CaseDetails.EventId));
-            var schedule = Filled(new ScheduleScanDetails(), nameof(ScheduleScanDetails.ModifiedTime));
+            var schedule = Filled(new ScheduleScanDetails());
             store.Save(account, proxy, shipping, warranty, warranties, openCase, schedule);
 
             store.AssertReadsBack(account, account.Id);
