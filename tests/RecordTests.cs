@@ -16,7 +16,7 @@ namespace Torritix.SupportAssist.Client.DatabaseUpgrade.Tests
         [Fact]
         public void SettingsAndKeysAreStoredUnderTheKeysTheCallerAssigns()
         {
-            using var store = new Store();
+            using var store = new Store().Upgrade();
             var setting = Filled(new AppSettings());
             var extension = Filled(new AppSettingsExtension());
             var install = Filled(new InstallDetails());
@@ -36,7 +36,7 @@ namespace Torritix.SupportAssist.Client.DatabaseUpgrade.Tests
         [Fact]
         public void ScansAreStoredWithTheirDetails()
         {
-            using var store = new Store();
+            using var store = new Store().Upgrade();
             var antiVirus = Filled(new AntiVirus());
             var virus = Filled(new AntiVirusDetails { AntiVirus = antiVirus });
             var spyware = Filled(new AntiVirusDetails { AntiVirus = antiVirus, ID = virus.ID });
@@ -66,7 +66,7 @@ namespace Torritix.SupportAssist.Client.DatabaseUpgrade.Tests
         [Fact]
         public void DriversAreStoredWithTheirScanInstallAndRestorePoint()
         {
-            using var store = new Store();
+            using var store = new Store().Upgrade();
             var scan = Filled(new DriverScanDetails());
             var driver = Filled(new DriverDetails { DriverScanDetails = scan });
             var restorePoint = Filled(new RestorePoint());
@@ -89,7 +89,7 @@ namespace Torritix.SupportAssist.Client.DatabaseUpgrade.Tests
         [Fact]
         public void CrashAlertDetailsTakeTheirKeyFromTheirAlert()
         {
-            using var store = new Store();
+            using var store = new Store().Upgrade();
             var alert = new AlertDetails();
             store.Save(alert);
             var bsod = Filled(new BSoDDetails { AlertDetails = alert });
@@ -103,7 +103,7 @@ namespace Torritix.SupportAssist.Client.DatabaseUpgrade.Tests
         [Fact]
         public void DiagnosticsAndDataMigrationsAreStoredWithTheirParents()
         {
-            using var store = new Store();
+            using var store = new Store().Upgrade();
             var history = Filled(new DiagHistories());
             var historyDetails = Filled(new DiagHistoryDetails { diagHistory = history });
             var migration = Filled(new DataMigration());
@@ -121,7 +121,7 @@ namespace Torritix.SupportAssist.Client.DatabaseUpgrade.Tests
         [Fact]
         public void AccountAndServiceRecordsAreStored()
         {
-            using var store = new Store();
+            using var store = new Store().Upgrade();
             var account = Filled(new MyAccountDetails());
             var proxy = Filled(new ProxySettings());
             var shipping = Filled(new ShippingDetails());
@@ -144,7 +144,7 @@ namespace Torritix.SupportAssist.Client.DatabaseUpgrade.Tests
         [Fact]
         public void CentralStoreTablesAreStoredAsTheCentralStoreEntities()
         {
-            using var store = new Store();
+            using var store = new Store().Upgrade();
             var central = store.Sessions.GetAllClassMetadata().Values
                 .Select(metadata => metadata.MappedClass)
                 .Where(type => type.Namespace == "Torritix.SupportAssist.Client.Plugin.CentralDataStore.Entities")

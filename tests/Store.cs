@@ -6,30 +6,31 @@ namespace Torritix.SupportAssist.Client.DatabaseUpgrade.Tests
     using FluentNHibernate.Cfg;
     using FluentNHibernate.Cfg.Db;
     using NHibernate;
-    using NHibernate.Tool.hbm2ddl;
-    using Torritix.SupportAssist.Client.DatabaseUpgrade.Entities;
+    using Torritix.SupportAssist.Client.AgentContracts;
+    using Torritix.SupportAssist.Client.SecurityHelper;
     using Xunit;
 
     /// <summary>
-    /// A store on a SQLite file in a temporary folder, with every map of the upgrade assembly.
+    /// The central data store and encryption helper that the host hands the upgrade: a SQLite file
+    /// in a temporary folder.
     /// </summary>
-    public sealed class Store : IDisposable
+    public sealed class Store : ICentralDataStore, IEncryptionDecryption, IDisposable
     {
         private readonly string folder = Directory.CreateTempSubdirectory().FullName;
 
         /// <summary>
-        /// Creates the store's tables.
+        /// Names the store's file; nothing is created until the upgrade.
         /// </summary>
         public Store()
         {
-            ConnectionString = $"Data Source={Path.Combine(folder, "store.db")};Flags=BindUInt32AsInt64";
-            var configuration = Fluently.Configure()
-                .Database(SQLiteConfiguration.Standard.ConnectionString(ConnectionString))
-                .Mappings(m => m.FluentMappings.AddFromAssemblyOf<AppSettingsMap>())
-                .BuildConfiguration();
-            new SchemaExport(configuration).Create(false, true);
-            Sessions = configuration.BuildSessionFactory();
+            File = Path.Combine(folder, "store.db");
+            ConnectionString = $"Data Source={File};Flags=BindUInt32AsInt64";
         }
+
+        /// <summary>
+        /// The store's file.
+        /// </summary>
+        public string File { get; }
 
         /// <summary>
         /// Connection string of the store's file.
@@ -37,9 +38,22 @@ namespace Torritix.SupportAssist.Client.DatabaseUpgrade.Tests
         public string ConnectionString { get; }
 
         /// <summary>
-        /// Sessions on the store.
+        /// Sessions on the store, with every map of the upgrade assembly, once it is upgraded.
         /// </summary>
-        public ISessionFactory Sessions { get; }
+        public ISessionFactory Sessions { get; private set; }
+
+        /// <summary>
+        /// Runs the upgrade on the store as the host calls it, then opens it.
+        /// </summary>
+        public Store Upgrade()
+        {
+            new DBUpgrade().FullPackageDBUpgrade(this, this);
+            Sessions = Fluently.Configure()
+                .Database(SQLiteConfiguration.Standard.ConnectionString(ConnectionString))
+                .Mappings(m => m.FluentMappings.AddFromAssemblyOf<DBUpgrade>())
+                .BuildSessionFactory();
+            return this;
+        }
 
         /// <summary>
         /// Saves the records in one session and transaction.
@@ -91,7 +105,7 @@ namespace Torritix.SupportAssist.Client.DatabaseUpgrade.Tests
         /// </summary>
         public void Dispose()
         {
-            Sessions.Dispose();
+            Sessions?.Dispose();
             Directory.Delete(folder, true);
         }
 

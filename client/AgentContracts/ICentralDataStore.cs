@@ -5,5 +5,9 @@ namespace Torritix.SupportAssist.Client.AgentContracts
     /// </summary>
     public interface ICentralDataStore
     {
+        /// <summary>
+        /// Connection string of the store's SQLite database.
+        /// </summary>
+        string ConnectionString { get; }
     }
 }
