@@ -11,7 +11,7 @@ namespace Torritix.SupportAssist.Client.DatabaseUpgrade.Entities
         {
 
             // AlertDetails must be set before saving, or no key can be produced.
-            Id(x => x.Id).Column("Id").GeneratedBy.Foreign("AlertDetails"); ;
+            Id(x => x.Id).Column("Id").GeneratedBy.Foreign("AlertDetails");
             Map(x => x.BugCheckCode);
             Map(x => x.Parameter1);
             Map(x => x.Parameter2);
