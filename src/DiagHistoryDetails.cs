@@ -9,7 +9,7 @@ namespace Torritix.SupportAssist.Client.DatabaseUpgrade.Entities
     public class DiagHistoryDetails : Torritix.SupportAssist.Client.Plugin.CentralDataStore.Entities.HardwareDiagResultDetails
     {
         /// <summary>
-        /// Not mapped in any map shown here.
+        /// Parent history row, loaded eagerly through DiagHistoryDetailsMap.
         /// </summary>
         public virtual DiagHistories diagHistory { get; set; }
 
